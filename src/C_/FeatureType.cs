@@ -1,0 +1,10 @@
+using System;
+
+[Serializable]
+public enum FeatureType
+{
+    Mountains,
+    Hills,
+    Plateaus,
+    
+}
