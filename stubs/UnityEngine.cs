@@ -64,21 +64,12 @@ public class Camera : Component
 {
     public Ray ViewportPointToRay(Vector3 position)
     {
-        return new Ray { origin = transform.position, direction = transform.forward };
+        return new Ray(transform.position, transform.forward);
     }
 }
 
-public struct Vector3
+public record struct Vector3(float x, float y, float z)
 {
-    public float x, y, z;
-
-    public Vector3(float x, float y, float z)
-    {
-        this.x = x;
-        this.y = y;
-        this.z = z;
-    }
-
     public static Vector3 operator -(Vector3 a, Vector3 b)
     {
         return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
@@ -90,10 +81,7 @@ public struct Vector3
     }
 }
 
-public struct Ray
-{
-    public Vector3 origin, direction;
-}
+public record struct Ray(Vector3 origin, Vector3 direction);
 
 public struct RaycastHit
 {
