@@ -1,4 +1,4 @@
-// Stand-in for Unity's Standard Asset CharacterMotor: only the switch that lets the player move.
+// Stand-in for Unity's Standard Asset CharacterMotor.
 public class CharacterMotor : UnityEngine.MonoBehaviour
 {
     public bool canControl = true;

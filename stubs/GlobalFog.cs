@@ -1,4 +1,4 @@
-// Stand-in for Unity's Standard Asset GlobalFog: holds the fog's settings and draws nothing.
+// Stand-in for Unity's Standard Asset GlobalFog; draws nothing.
 public class GlobalFog : UnityEngine.MonoBehaviour
 {
     public float globalDensity;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts call and what a host needs to lay out a scene.
+// Stand-in for the Unity engine.
 using System;
 using System.Collections.Generic;
 
@@ -11,10 +11,10 @@ public class Object
 
 public class GameObject : Object
 {
-    public static List<GameObject> scene = new List<GameObject>();
+    public static List<GameObject> scene = new();
     public string tag;
-    public Transform transform = new Transform();
-    public List<Component> components = new List<Component>();
+    public Transform transform = new();
+    public List<Component> components = new();
 
     public GameObject(string name)
     {
@@ -97,17 +97,17 @@ public static class Physics
 {
     public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance)
     {
-        hitInfo = new RaycastHit();
+        hitInfo = default;
         foreach (GameObject thing in GameObject.scene)
         {
             Vector3 toCentre = thing.transform.position - origin;
             float along = Vector3.Dot(toCentre, direction) / MathF.Sqrt(Vector3.Dot(direction, direction));
             float outside = Vector3.Dot(toCentre, toCentre) - Collider.radius * Collider.radius;
             float distance = along - MathF.Sqrt(along * along - outside);
-            if (thing.GetComponent(typeof(Collider)) != null && outside > 0 && along > 0 && distance <= maxDistance)
+            if (thing.GetComponent(typeof(Collider)) is Collider collider && outside > 0 && along > 0 && distance <= maxDistance)
             {
                 maxDistance = distance;
-                hitInfo.collider = (Collider) thing.GetComponent(typeof(Collider));
+                hitInfo.collider = collider;
             }
         }
         return hitInfo.collider != null;
