@@ -98,10 +98,11 @@ public static class Physics
     public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance)
     {
         hitInfo = default;
+        float length = MathF.Sqrt(Vector3.Dot(direction, direction));
         foreach (GameObject thing in GameObject.scene)
         {
             Vector3 toCentre = thing.transform.position - origin;
-            float along = Vector3.Dot(toCentre, direction) / MathF.Sqrt(Vector3.Dot(direction, direction));
+            float along = Vector3.Dot(toCentre, direction) / length;
             float outside = Vector3.Dot(toCentre, toCentre) - Collider.radius * Collider.radius;
             float distance = along - MathF.Sqrt(along * along - outside);
             if (thing.GetComponent(typeof(Collider)) is Collider collider && outside > 0 && along > 0 && distance <= maxDistance)
