@@ -12,7 +12,6 @@ public class DoYouSeeMe : UnityEngine.MonoBehaviour
     
     public virtual void Update ()
     {
-        System.Boolean seen = true;
         UnityEngine.Ray viewRay = ((UnityEngine.Camera) this.GetComponent(typeof(UnityEngine.Camera))).ViewportPointToRay(new UnityEngine.Vector3(0.5f, 0.5f, 0));
         if (UnityEngine.Physics.Raycast(viewRay.origin, viewRay.direction, out hit, UnityEngine.Mathf.Infinity))
         {
@@ -30,7 +29,7 @@ public class DoYouSeeMe : UnityEngine.MonoBehaviour
         {
             hitSomething = false;
         }
-        if (hitSomething == seen && ((DoYouSeeMeToo) UnityEngine.GameObject.Find("CameraLeft").GetComponent(typeof(DoYouSeeMeToo))).hitSomething)
+        if (hitSomething && ((DoYouSeeMeToo) UnityEngine.GameObject.Find("CameraLeft").GetComponent(typeof(DoYouSeeMeToo))).hitSomething)
         {
             ((CharacterMotor) UnityEngine.GameObject.Find("First Person Controller").GetComponent(typeof(CharacterMotor))).canControl = false;
         }

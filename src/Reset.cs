@@ -13,8 +13,7 @@ public class Reset : UnityEngine.MonoBehaviour
     
     public virtual void Update ()
     {
-        System.Boolean dying = true;
-        if (die == dying)
+        if (die)
         {
             ((GlobalFog) test.GetComponent(typeof(GlobalFog))).globalDensity = ((GlobalFog) test.GetComponent(typeof(GlobalFog))).globalDensity + 0.01f;
             ((GlobalFog) test.GetComponent(typeof(GlobalFog))).startDistance = 0.01f;
